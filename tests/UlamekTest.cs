@@ -69,5 +69,13 @@ namespace Ulamek_TestyJednostkowe
             target2.Uprosc();
             Assert.AreEqual(target1, target2);
         }
+
+        [TestMethod]
+        public void EqualsTest()
+        {
+            Ulamek target1 = new Ulamek(1, 2);
+            Ulamek target2 = new Ulamek(1, 3);
+            Assert.AreNotEqual(target1, target2);
+        }
     }
 }
