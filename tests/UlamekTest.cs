@@ -34,17 +34,17 @@ namespace Ulamek_TestyJednostkowe
         [TestMethod()]
         public void ToDoubleTest()
         {
-            pl.alvavik.Ulamek target1 = new pl.alvavik.Ulamek(1, 2);
+            Ulamek target1 = new Ulamek(1, 2);
             double test1 = 0.5;
             double result1 = target1.ToDouble();
             Assert.AreEqual(test1, result1);
 
-            target1 = new pl.alvavik.Ulamek(1, 3);
+            target1 = new Ulamek(1, 3);
             test1 = 0.33;
             result1 = target1.ToDouble();
             Assert.AreNotEqual(test1, result1);
 
-            target1 = new pl.alvavik.Ulamek(1, 3);
+            target1 = new Ulamek(1, 3);
             test1 = 0.3333333333333333;
             result1 = target1.ToDouble();
             Assert.AreEqual(test1, result1);
@@ -64,8 +64,8 @@ namespace Ulamek_TestyJednostkowe
         [TestMethod]
         public void UproscTest()
         {
-            pl.alvavik.Ulamek target1 = new Ulamek(-1, 2);
-            pl.alvavik.Ulamek target2 = new Ulamek(6, -12);
+            Ulamek target1 = new Ulamek(-1, 2);
+            Ulamek target2 = new Ulamek(6, -12);
             target2.Uprosc();
             Assert.AreEqual(target1, target2);
         }
